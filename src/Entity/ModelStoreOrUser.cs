@@ -6,6 +6,7 @@ namespace Brarovo.UI.PrintTemplates.Models.Entity
     /// Carries either a store or a user; IsStore is set by the caller and is not checked against
     /// which reference is non-null.
     /// </summary>
+    [LocaleDescription("ModelStoreOrUser")]
     public class ModelStoreOrUser
     {
         [LocaleDescription("ModelStoreOrUser.IsStore")]

@@ -31,6 +31,7 @@ namespace Brarovo.UI.PrintTemplates.Models.Documents.OutgoingInvoice
 		/// <summary>
 		/// Продукт
 		/// </summary>
+		[LocaleDescription("ModelOutgoingInvoiceItem.ProductSize")]
 		public ModelProductSize ProductSize { get; set; }
 	}
 
