@@ -61,6 +61,7 @@ namespace Brarovo.UI.PrintTemplates.Models.Tests
 			Assert.Equal("Иванов", ((ModelAssemblyChartProperties)chart.BusinessObjects["AssemblyChart"].Value).LeaderName);
 			Assert.Equal(typeof(ModelAssemblyChartItem), chart.BusinessObjects["AssemblyChartItem"].Type);
 			Assert.Same(chart.AssemblyChartItem, chart.BusinessObjects["AssemblyChartItem"].Value);
+			Assert.Null(chart.AssemblyChartItem.Single().MeasureUnit);
 		}
 
 		[Fact]

@@ -40,7 +40,7 @@ namespace Brarovo.UI.PrintTemplates.Models.Reports.AssemblyChart
         public ModelProduct Product { get; set; }
 
         [LocaleDescription("ModelAssemblyChartItem.MeasureUnit")]
-        public ModelMeasureUnit MeasureUnit { get { return Product.MainUnit; } }
+        public ModelMeasureUnit MeasureUnit { get { return Product == null ? null : Product.MainUnit; } }
 
         [LocaleDescription("ModelAssemblyChartItem.Package")]
         public ModelContainer Package { get; set; }
