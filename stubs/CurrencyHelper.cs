@@ -68,7 +68,7 @@ namespace Brarovo.Framework.Common.Currency
 		/// </summary>
 		public static string CreateCurrencyStr(decimal sum)
 		{
-			var rounded = Math.Round(sum, 2);
+			var rounded = Math.Round(sum, 2, MidpointRounding.AwayFromZero);
 			var whole = Math.Truncate(rounded);
 			var cents = (int)Math.Abs((rounded - whole) * 100);
 			var currency = CurrencyProvider.Currency;

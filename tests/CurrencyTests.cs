@@ -31,6 +31,7 @@ namespace Brarovo.UI.PrintTemplates.Models.Tests
 			}
 
 			Assert.Equal("одна тысяча двести тридцать четыре руб. 50 коп.", before.Properties.SumTotalString);
+			Assert.Equal("два руб. 13 коп.", new ModelIncomingInvoiceItem { SumTotal = 2.125m }.SumTotalString);
 		}
 	}
 }
